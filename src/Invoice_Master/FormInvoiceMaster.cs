@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Invoice_Master.Database;
-using Invoice_Master.Proxies;
 
 namespace Invoice_Master
 {
@@ -41,7 +39,7 @@ namespace Invoice_Master
 			bool bExitApp = false;
 			
 			Program.m_TrialHelper.ShowRegistrationForm(true);
-			if(TrialHelperClass.TrialState.TRIAL_EXPIRED == Program.m_TrialHelper.regStatus)
+			if(TrialHelper.RegStatus.Expired == Program.m_TrialHelper.regStatus)
 			{
 				bExitApp = true;
 				Close();

@@ -870,7 +870,7 @@ namespace Invoice_Master
             
             try
             {
-                m_DataSet.ReadXml(m_strDBPath, XmlReadMode.ReadSchema);
+                m_DataSet.ReadXml(new StringReader(File.ReadAllText(m_strDBPath)), XmlReadMode.ReadSchema);
             }
             catch (Exception e)
             {

@@ -4,7 +4,6 @@ namespace Invoice_Master {
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         private System.Windows.Forms.ListView listViewInvoice;
         private System.Windows.Forms.ColumnHeader clmHdrInvNum;
