@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Invoice_Master;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace InvoiceMaster.Tests
+{
+    /// <summary>
+    /// A folder of its own for each test, the registry kept in a folder of the run, and a driver for dialogs.
+    /// </summary>
+    public static class TestEnv
+    {
+        static TestEnv()
+        {
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", NewFolder());
+        }
+
+        public static string NewFolder()
+        {
+            string strDir = Path.Combine(Path.GetTempPath(), "imtest-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(strDir);
+            return strDir;
+        }
+
+        /// <summary>
+        /// Creates the program's helpers as Program.Main does, with the database in a new working folder
+        /// </summary>
+        public static DBHelper NewProgram()
+        {
+            Program.m_TrialHelper = new TrialHelper();
+            Program.m_AppSetHelper = new AppSetHelper();
+            Program.m_DBHelper = new DBHelper();
+            Program.m_DBHelper.InitializeHelper(NewFolder());
+            return Program.m_DBHelper;
+        }
+
+        public static T Find<T>(Form form, string strName) where T : Control
+        {
+            return (T)form.Controls.Find(strName, true).Single();
+        }
+
+        /// <summary>
+        /// Runs body; each dialog that opens meanwhile is handed once to the handler named by its type
+        /// ("MessageBoxForm" for a message box). Returns the type names and captions of the dialogs seen.
+        /// </summary>
+        public static List<string> Drive(Action body, Dictionary<string, Action<Form>> handlers)
+        {
+            HashSet<Form> seen = new HashSet<Form>();
+            List<string> log = new List<string>();
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    string strType = form.GetType().Name;
+                    if (form.Visible && !seen.Contains(form) && handlers.ContainsKey(strType))
+                    {
+                        seen.Add(form);
+                        log.Add(strType + ":" + form.Text);
+                        Form target = form;
+                        form.BeginInvoke((MethodInvoker)delegate { handlers[strType](target); });
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                body();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return log;
+        }
+
+        /// <summary>
+        /// Shows a dialog modally, runs fill on it once shown and returns how it was closed
+        /// </summary>
+        public static DialogResult ShowDialog(Form dialog, Action<Form> fill, List<string> log = null)
+        {
+            DialogResult result = DialogResult.None;
+            List<string> seen = Drive(() => result = dialog.ShowDialog(), new Dictionary<string, Action<Form>>
+            {
+                { dialog.GetType().Name, fill },
+                { "MessageBoxForm", f => f.Close() },
+            });
+            if (log != null)
+            {
+                log.AddRange(seen);
+            }
+            return result;
+        }
+
+        public static void Click(Form form, string strButton)
+        {
+            Find<Button>(form, strButton).PerformClick();
+        }
+    }
+}
