@@ -44,6 +44,12 @@ namespace Invoice_Master
 		/// <param name="strPath"> input: file path or address</param>
 		public static void ShellExecute(string strPath)
 		{
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+			{
+				// Mono's shell execute does not reach the opener: run xdg-open itself
+				System.Diagnostics.Process.Start("xdg-open", "\"" + strPath + "\"");
+				return;
+			}
 			System.Diagnostics.Process.Start(strPath);
 		}
 	}

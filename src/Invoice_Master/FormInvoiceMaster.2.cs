@@ -233,7 +233,7 @@ namespace Invoice_Master
 		private void lblCDContactEmail_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			string strEmailId = e.Link.LinkData as string;
-			System.Diagnostics.Process.Start(strEmailId);
+			Program.ShellExecute(strEmailId);
 		}
 
 		private void chkNoTimeLimit_CheckedChanged(object sender, EventArgs e)
@@ -519,7 +519,7 @@ namespace Invoice_Master
 
 		private void visitInvoiceMasterWebpageToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			System.Diagnostics.Process.Start(Resources.StrProductLink);
+			Program.ShellExecute(Resources.StrProductLink);
 		}
 	}
 

@@ -39,6 +39,47 @@ namespace InvoiceMaster.Tests
             return Program.m_DBHelper;
         }
 
+        /// <summary>
+        /// Clears the program's settings in the registry
+        /// </summary>
+        public static void ClearSettings()
+        {
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree("Software\\Invoice Master", false);
+        }
+
+        /// <summary>
+        /// Puts stubs/ on the PATH and returns the file in which the opener records what it was handed
+        /// </summary>
+        public static string UseOpenerStub()
+        {
+            string strDir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(strDir, "stubs", "xdg-open")))
+            {
+                strDir = Path.GetDirectoryName(strDir.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            string strOpened = Path.Combine(NewFolder(), "opened.txt");
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(strDir, "stubs") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("INVOICE_MASTER_OPENED", strOpened);
+            return strOpened;
+        }
+
+        /// <summary>
+        /// Waits a little for the opener to record what it was handed
+        /// </summary>
+        public static string[] Opened(string strOpened)
+        {
+            for (int i = 0; i < 50 && !File.Exists(strOpened); i++)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
+            return File.Exists(strOpened) ? File.ReadAllLines(strOpened) : new string[0];
+        }
+
+        public static T Field<T>(object form, string strName)
+        {
+            return (T)form.GetType().GetField(strName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+        }
+
         public static T Find<T>(Form form, string strName) where T : Control
         {
             return (T)form.Controls.Find(strName, true).Single();
