@@ -93,6 +93,7 @@ namespace InvoiceMaster.Tests
         {
             HashSet<Form> seen = new HashSet<Form>();
             List<string> log = new List<string>();
+            Exception failure = null;
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += delegate
@@ -105,7 +106,18 @@ namespace InvoiceMaster.Tests
                         seen.Add(form);
                         log.Add(strType + ":" + form.Text);
                         Form target = form;
-                        form.BeginInvoke((MethodInvoker)delegate { handlers[strType](target); });
+                        form.BeginInvoke((MethodInvoker)delegate
+                        {
+                            try
+                            {
+                                handlers[strType](target);
+                            }
+                            catch (Exception ex)
+                            {
+                                failure = failure ?? ex;
+                                target.Close();
+                            }
+                        });
                     }
                 }
             };
@@ -118,6 +130,10 @@ namespace InvoiceMaster.Tests
             {
                 timer.Stop();
                 timer.Dispose();
+            }
+            if (failure != null)
+            {
+                throw new Exception("A dialog's handler failed", failure);
             }
             return log;
         }
