@@ -50,7 +50,7 @@ namespace Invoice_Master
         /// Builds the HTML page of the invoice from the report templates
         /// </summary>
         /// <returns> returns the HTML page</returns>
-        public string GetReportHTML()
+        private string GetReportHTML()
         {
             TagCompanyItem companyItem = Program.m_DBHelper.GetCompanyRecord();
             string strDateFormat = Resources.StrMMMddyy;

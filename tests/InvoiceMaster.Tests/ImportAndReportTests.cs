@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Invoice_Master;
@@ -97,9 +100,23 @@ namespace InvoiceMaster.Tests
             invoice.GrandTotal = 13.2;
             m_DB.UpdateInvoiceRecord(invoice);
 
+            string strOpened = TestEnv.UseOpenerStub();
+            string strReport = Path.Combine(TestEnv.NewFolder(), "invoice.html");
             FormInvoiceReport dlg = new FormInvoiceReport();
             dlg.InvoiceData = invoice;
-            string strPage = dlg.GetReportHTML();
+            List<string> log = TestEnv.Drive(() => dlg.ShowDialog(), new Dictionary<string, Action<Form>>
+            {
+                { "FormInvoiceReport", f => { TestEnv.Click(f, "btnGenerate"); TestEnv.Click(f, "btnClose"); } },
+                { "DialogForm", f =>
+                    {
+                        f.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = strReport;
+                        f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    } },
+                { "MessageBoxForm", f => f.Close() },
+            });
+            Assert.Equal(new[] { "FormInvoiceReport:Invoice Report", "DialogForm:Save Invoice Report", "MessageBoxForm:Invoice Master" }, log);
+            Assert.Equal(new[] { strReport }, TestEnv.Opened(strOpened));
+            string strPage = File.ReadAllText(strReport);
 
             Assert.DoesNotMatch(new Regex("##[A-Z0-9]+##"), strPage);
             foreach (string strPart in new[] { "Acme Ltd", "INV-9", "Ann Smith", "York", "Bolt", "Nut", "VAT", (13.2).ToString("C"), (1.2).ToString("C"), (6.0).ToString("C") })

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Invoice_Master;
 using Xunit;
@@ -94,6 +96,75 @@ namespace InvoiceMaster.Tests
             Assert.Equal((46.0).ToString("C"), TestEnv.Find<Label>(m_Main, "lblTotalDueValue").Text);
             Assert.Equal((46.0).ToString("C"), listViewInvoice.Items[0].SubItems[3].Text);
             Assert.Equal(2, TestEnv.Find<ListView>(m_Main, "listViewProducts").Items.Count);
+            m_Main.Close();
+        }
+
+        [Fact]
+        public void CustomersAreExportedTheirLinksOpenedAndAnotherFolderReloadsTheLists()
+        {
+            string strOpened = TestEnv.UseOpenerStub();
+            TestEnv.Field<ToolStripItem>(m_Main, "tSBViewCustomer").PerformClick();
+            ContextMenuStrip contextMenu = TestEnv.Field<ContextMenuStrip>(m_Main, "contextMenuCustomer");
+            contextMenu.Show(m_Main, 0, 0);
+            Assert.False(TestEnv.Field<ToolStripMenuItem>(m_Main, "tSMICModCustomer").Enabled);
+            contextMenu.Close();
+
+            Run("toolSBAddContact", new Dictionary<string, Action<Form>>
+            {
+                { "FormCustomerEdit", f =>
+                    {
+                        TestEnv.Find<TextBox>(f, "txtName").Text = "Ann";
+                        TestEnv.Find<TextBox>(f, "txtContactEmail").Text = "ann@example.com";
+                        TestEnv.Click(f, "btnSave");
+                    } },
+            });
+            contextMenu.Show(m_Main, 0, 0);
+            Assert.True(TestEnv.Field<ToolStripMenuItem>(m_Main, "tSMICModCustomer").Enabled);
+            contextMenu.Close();
+
+            string strCSV = Path.Combine(TestEnv.NewFolder(), "customers.csv");
+            List<string> log = Run("toolSBExportCustomers", new Dictionary<string, Action<Form>>
+            {
+                { "DialogForm", f =>
+                    {
+                        f.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = strCSV;
+                        f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    } },
+                { "MessageBoxForm", f => f.Close() },
+            });
+            Assert.Equal(new[] { "DialogForm:Export Customers as CSV", "MessageBoxForm:Invoice Master" }, log);
+            string[] lines = File.ReadAllLines(strCSV);
+            Assert.Equal(TagCustomerItem.Get_ColumnNames_CSV(), lines[0]);
+            Assert.StartsWith("Ann,1,Active,", lines[1]);
+
+            LinkLabel lblEmail = TestEnv.Find<LinkLabel>(m_Main, "lblCDContactEmail");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(lblEmail, new object[] { new LinkLabelLinkClickedEventArgs(lblEmail.Links[0]) });
+            TestEnv.Field<ToolStripItem>(m_Main, "visitInvoiceMasterWebpageToolStripMenuItem").PerformClick();
+            TestEnv.Field<ToolStripItem>(m_Main, "tSBHelp").PerformClick();
+            System.Threading.Thread.Sleep(1000);
+            string[] opened = TestEnv.Opened(strOpened);
+            Assert.Equal(new[] { "mailto:ann@example.com", "https://www.example.com/invoicemaster", Program.GetPathFromCurrDir("IM.chm") }, opened.OrderBy(o => o.Length).ToArray());
+
+            string strOtherDir = TestEnv.NewFolder();
+            Run("tSBWkDir", new Dictionary<string, Action<Form>>
+            {
+                { "FormWorkingDirectory", f => { TestEnv.Find<TextBox>(f, "txtWorkDir").Text = strOtherDir; TestEnv.Click(f, "btnOK"); } },
+            });
+            Assert.Equal(strOtherDir + "\\Invoice Master\\InvoiceMaster.dsdb", Program.m_DBHelper.m_strDBPath);
+            Assert.Empty(TestEnv.Find<ListView>(m_Main, "listViewCustomers").Items);
+            m_Main.Close();
+        }
+
+        [Fact]
+        public void AboutShowsTheVersion()
+        {
+            string strVersion = "";
+            Run("tSBAbout", new Dictionary<string, Action<Form>>
+            {
+                { "FormAbout", f => { strVersion = TestEnv.Find<Label>(f, "lblVersion").Text; TestEnv.Click(f, "btnOK"); } },
+            });
+            Assert.Equal("Version 2.0.0.0", strVersion);
             m_Main.Close();
         }
     }
