@@ -11,15 +11,10 @@ using Xunit;
 namespace InvoiceMaster.Tests
 {
     /// <summary>
-    /// A folder of its own for each test, the registry kept in a folder of the run, and a driver for dialogs.
+    /// A folder of its own for each test and a driver for dialogs (InvoiceMaster.runsettings gives the run a home, and so a registry, of its own).
     /// </summary>
     public static class TestEnv
     {
-        static TestEnv()
-        {
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", NewFolder());
-        }
-
         public static string NewFolder()
         {
             string strDir = Path.Combine(Path.GetTempPath(), "imtest-" + Guid.NewGuid().ToString("N"));
