@@ -25,7 +25,15 @@ namespace Invoice_Master
 			m_AppSetHelper = new AppSetHelper();
 			m_DBHelper = new DBHelper();
 
-			Application.Run(new FormInvoiceMaster());
+			FormInvoiceMaster mainForm = new FormInvoiceMaster();
+			try
+			{
+				Application.Run(mainForm);
+			}
+			catch (ObjectDisposedException) when (mainForm.IsDisposed)
+			{
+				// the main window closed itself while loading (no working directory, expired trial): Mono then fails to show it
+			}
 		}
 
 		/// <summary>
