@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -65,7 +64,7 @@ namespace Invoice_Master
 			FormWorkingDirectory dlgWorkDir = new FormWorkingDirectory();
 			dlgWorkDir.m_strWorkingDirectory = GetWorkingDirectory();
 
-			if (DialogResult.OK == dlgWorkDir.ShowDialog() && Directory.Exists(dlgWorkDir.m_strWorkingDirectory))
+			if (DialogResult.OK == dlgWorkDir.ShowDialog())
 			{
 				SetSetting("WorkingDirectory", dlgWorkDir.m_strWorkingDirectory);
 				return true;
