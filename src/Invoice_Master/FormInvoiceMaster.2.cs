@@ -245,6 +245,11 @@ namespace Invoice_Master
 
 		private void splitContainerInvoice_Panel1_Resize(object sender, EventArgs e)
 		{
+			if (!Visible)
+			{
+				return;
+			}
+
 			lblDue.Left = groupBoxDateFilter.Left;
 			lblDue.Top = splitContainerInvoice.Panel1.Bottom - 30;
 			lblDue.Width = splitContainerInvoice.Panel1.Width - lblPaid.Left - 3;
