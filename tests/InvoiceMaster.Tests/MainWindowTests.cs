@@ -145,6 +145,7 @@ namespace InvoiceMaster.Tests
             System.Threading.Thread.Sleep(1000);
             string[] opened = TestEnv.Opened(strOpened);
             Assert.Equal(new[] { "mailto:ann@example.com", "https://www.example.com/invoicemaster", Program.GetPathFromCurrDir("IM.chm") }, opened.OrderBy(o => o.Length).ToArray());
+            Assert.True(File.Exists(Program.GetPathFromCurrDir("IM.chm")));
 
             string strOtherDir = TestEnv.NewFolder();
             Run("tSBWkDir", new Dictionary<string, Action<Form>>
