@@ -113,7 +113,7 @@ namespace InvoiceMaster.Tests
             {
                 { "FormCustomerEdit", f =>
                     {
-                        TestEnv.Find<TextBox>(f, "txtName").Text = "Ann";
+                        TestEnv.Find<TextBox>(f, "txtName").Text = "Ann \"A\", Ltd";
                         TestEnv.Find<TextBox>(f, "txtContactEmail").Text = "ann@example.com";
                         TestEnv.Click(f, "btnSave");
                     } },
@@ -135,7 +135,7 @@ namespace InvoiceMaster.Tests
             Assert.Equal(new[] { "DialogForm:Export Customers as CSV", "MessageBoxForm:Invoice Master" }, log);
             string[] lines = File.ReadAllLines(strCSV);
             Assert.Equal(TagCustomerItem.Get_ColumnNames_CSV(), lines[0]);
-            Assert.StartsWith("Ann,1,Active,", lines[1]);
+            Assert.StartsWith("\"Ann \"\"A\"\", Ltd\",1,Active,", lines[1]);
 
             LinkLabel lblEmail = TestEnv.Find<LinkLabel>(m_Main, "lblCDContactEmail");
             typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)

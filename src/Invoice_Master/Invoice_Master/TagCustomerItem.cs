@@ -474,31 +474,45 @@ namespace Invoice_Master
         {
             string strRC = "";
           
-            strRC = strRC + Name + ",";
-            strRC = strRC + CustomerNumber + ",";
+            strRC = strRC + CSVField(Name) + ",";
+            strRC = strRC + CSVField(CustomerNumber) + ",";
             strRC = strRC + ((Status > 0) ? "Inactive" : "Active") + ",";
-            strRC = strRC + BillToStreet1 + ",";
-            strRC = strRC + BillToStreet2 + ",";
-            strRC = strRC + BillToCity + ",";
-            strRC = strRC + BillToState + ",";
-            strRC = strRC + BillToZIP + ",";
-            strRC = strRC + BillToCountry + ",";
+            strRC = strRC + CSVField(BillToStreet1) + ",";
+            strRC = strRC + CSVField(BillToStreet2) + ",";
+            strRC = strRC + CSVField(BillToCity) + ",";
+            strRC = strRC + CSVField(BillToState) + ",";
+            strRC = strRC + CSVField(BillToZIP) + ",";
+            strRC = strRC + CSVField(BillToCountry) + ",";
             strRC = strRC + (SameAsBillTo ? "Yes" : "No") + ",";
-            strRC = strRC + ShipToName + ",";
-            strRC = strRC + ShipToStreet1 + ",";
-            strRC = strRC + ShipToStreet2 + ",";
-            strRC = strRC + ShipToCity + ",";
-            strRC = strRC + ShipToState + ",";
-            strRC = strRC + ShipToZIP + ",";
-            strRC = strRC + ShipToCountry + ",";
-            strRC = strRC + ContactName + ",";
-            strRC = strRC + ContactPhone1 + ",";
-            strRC = strRC + ContactPhone2 + ",";
-            strRC = strRC + ContactMobile + ",";
-            strRC = strRC + ContactFax + ",";
-            strRC = strRC + ContactEmail;
+            strRC = strRC + CSVField(ShipToName) + ",";
+            strRC = strRC + CSVField(ShipToStreet1) + ",";
+            strRC = strRC + CSVField(ShipToStreet2) + ",";
+            strRC = strRC + CSVField(ShipToCity) + ",";
+            strRC = strRC + CSVField(ShipToState) + ",";
+            strRC = strRC + CSVField(ShipToZIP) + ",";
+            strRC = strRC + CSVField(ShipToCountry) + ",";
+            strRC = strRC + CSVField(ContactName) + ",";
+            strRC = strRC + CSVField(ContactPhone1) + ",";
+            strRC = strRC + CSVField(ContactPhone2) + ",";
+            strRC = strRC + CSVField(ContactMobile) + ",";
+            strRC = strRC + CSVField(ContactFax) + ",";
+            strRC = strRC + CSVField(ContactEmail);
 
             return strRC;
+        }
+
+        /// <summary>
+        /// Quote a CSV field that holds a comma, quote or line break,
+        /// doubling the quotes inside it.
+        /// </summary>
+        private static string CSVField(string strValue)
+        {
+            if (strValue == null || strValue.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) < 0)
+            {
+                return strValue;
+            }
+
+            return "\"" + strValue.Replace("\"", "\"\"") + "\"";
         }
     }
 }
