@@ -1174,10 +1174,7 @@ namespace Invoice_Master
                 lastItem = (TagCustomerItem)listView.SelectedItems[0].Tag;
                 if (lastItem != null)
                 {
-                    if (lastItem != null)
-                    {
-                        lastSelID = lastItem.ID;
-                    }
+                    lastSelID = lastItem.ID;
                 }
             }
 
@@ -1588,10 +1585,7 @@ namespace Invoice_Master
                 lastItem = (TagMasterProductItem)listView.SelectedItems[0].Tag;
                 if (lastItem != null)
                 {
-                    if (lastItem != null)
-                    {
-                        lastSelID = lastItem.ID;
-                    }
+                    lastSelID = lastItem.ID;
                 }
             }
 
@@ -1723,9 +1717,7 @@ namespace Invoice_Master
 
             DataRow[] rows = dtTable.Select(strFilter, strSort);
 
-            long num = rows.Length;
-
-            return num;
+            return rows.Length;
         }
 
         /// <summary>
@@ -2025,10 +2017,7 @@ namespace Invoice_Master
                 lastItem = (TagCategoryItem)listView.SelectedItems[0].Tag;
                 if (lastItem != null)
                 {
-                    if (lastItem != null)
-                    {
-                        lastSelID = lastItem.ID;
-                    }
+                    lastSelID = lastItem.ID;
                 }
             }
 
@@ -2388,10 +2377,7 @@ namespace Invoice_Master
                 lastItem = (TagProductItem)listView.SelectedItems[0].Tag;
                 if (lastItem != null)
                 {
-                    if (lastItem != null)
-                    {
-                        lastSelID = lastItem.ID;
-                    }
+                    lastSelID = lastItem.ID;
                 }
             }
 
@@ -2859,10 +2845,7 @@ namespace Invoice_Master
                 lastItem = (TagInvoiceItem)listView.SelectedItems[0].Tag;
                 if (lastItem != null)
                 {
-                    if (lastItem != null)
-                    {
-                        lastSelID = lastItem.ID;
-                    }
+                    lastSelID = lastItem.ID;
                 }
             }
 
@@ -2875,10 +2858,10 @@ namespace Invoice_Master
 
             DataTable dtTable = m_DataSet.Tables["InvoiceTable"];
 
-            DateTime dtTemp = new DateTime(dateFilterStart.Year, dateFilterStart.Month, dateFilterStart.Day);
+            DateTime startTemp = new DateTime(dateFilterStart.Year, dateFilterStart.Month, dateFilterStart.Day);
             DateTime endTemp = new DateTime(dateFilterEnd.Year, dateFilterEnd.Month, dateFilterEnd.Day, 23, 59, 59);
 
-            string strNow = dtTemp.ToString();
+            string strStart = startTemp.ToString();
             string strEnd = endTemp.ToString();
 
             string strFilter = "";
@@ -2892,7 +2875,7 @@ namespace Invoice_Master
 
                 if (!bNoTimeLimit)
                 {
-                    strFilter += "DueDate > '" + strNow + "' AND DueDate <'" + strEnd + "'";
+                    strFilter += "DueDate > '" + strStart + "' AND DueDate <'" + strEnd + "'";
                 }
 
                 if (nStatus == 1)

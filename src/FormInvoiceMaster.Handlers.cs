@@ -470,7 +470,7 @@ namespace Invoice_Master
 					{
 						TagCustomerItem custItem = (TagCustomerItem)item.Tag;
 
-						if (custItem != null && custItem != null)
+						if (custItem != null)
 						{
 							exportData += custItem.Get_CustomerDetail_CSV();
 							exportData += Environment.NewLine;
