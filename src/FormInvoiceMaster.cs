@@ -1121,8 +1121,8 @@ namespace Invoice_Master
 		{
 			if(sender is ToolStripButton)
 			{
-				ToolStripButton brdCaption = (ToolStripButton)sender;
-				string strText = brdCaption.Text;
+				ToolStripButton btnStack = (ToolStripButton)sender;
+				string strText = btnStack.Text;
 				strText = strText.Trim();
 				switch(strText)
 				{
