@@ -64,7 +64,9 @@ namespace Invoice_Master
 			FormWorkingDirectory dlgWorkDir = new FormWorkingDirectory();
 			dlgWorkDir.m_strWorkingDirectory = GetWorkingDirectory();
 
-			if (DialogResult.OK == dlgWorkDir.ShowDialog())
+			DialogResult dlgResult = dlgWorkDir.ShowDialog();
+			dlgWorkDir.Dispose();
+			if (DialogResult.OK == dlgResult)
 			{
 				SetSetting("WorkingDirectory", dlgWorkDir.m_strWorkingDirectory);
 				return true;
@@ -120,6 +122,7 @@ namespace Invoice_Master
 				SetSetting("NextInvoiceNum", dlgSettings.m_strNextInvoiceNum);
 				SetSetting("NextCustomerNum", dlgSettings.m_strNextCustomerNum);
 			}
+			dlgSettings.Dispose();
 		}
 		#endregion
 	}

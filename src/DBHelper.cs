@@ -1048,7 +1048,7 @@ namespace Invoice_Master
             }
             catch
             {
-                ;
+                throw;
             }
         }
 
@@ -1495,7 +1495,7 @@ namespace Invoice_Master
             }
             catch
             {
-                ;
+                throw;
             }
         }
 
@@ -1944,7 +1944,7 @@ namespace Invoice_Master
             }
             catch
             {
-                ;
+                throw;
             }
         }
 
@@ -2089,6 +2089,9 @@ namespace Invoice_Master
 
             DataRow[] rows = dtTable.Select(strFilter, strSort);
 
+            // set the font to be bold, one font for all the categories
+            Font MasterFont = new Font( treeView.Font, FontStyle.Bold);
+
             TagCategoryItem TagCategory;
             foreach (DataRow row in rows)
             {
@@ -2098,8 +2101,6 @@ namespace Invoice_Master
                 root.ImageIndex = 0;
 			    root.SelectedImageIndex = 0;
 
-                // set the font to be bold
-                Font MasterFont = new Font( treeView.Font, FontStyle.Bold);
                 root.NodeFont = MasterFont;
 
                 treeView.Nodes.Add(root);
@@ -2324,7 +2325,7 @@ namespace Invoice_Master
             }
             catch
             {
-                ;
+                throw;
             }
         }
 
@@ -2476,9 +2477,9 @@ namespace Invoice_Master
                 double lineTotal = TagProduct.Price * TagProduct.Quantity;
 
                 replacementHash.Add("##QTY##", TagProduct.Quantity.ToString());
-                replacementHash.Add("##ITEMNAME##", TagProduct.Name);
-                replacementHash.Add("##ITEMDESC##", TagProduct.Desc);
-                replacementHash.Add("##SKU##", TagProduct.SKU);
+                replacementHash.Add("##ITEMNAME##", System.Net.WebUtility.HtmlEncode(TagProduct.Name));
+                replacementHash.Add("##ITEMDESC##", System.Net.WebUtility.HtmlEncode(TagProduct.Desc));
+                replacementHash.Add("##SKU##", System.Net.WebUtility.HtmlEncode(TagProduct.SKU));
                 replacementHash.Add("##PRICE##", TagProduct.Price.ToString("C"));
                 replacementHash.Add("##TOTAL##", lineTotal.ToString("C"));
 
@@ -2761,7 +2762,7 @@ namespace Invoice_Master
             }
             catch
             {
-                ;
+                throw;
             }
         }
 
@@ -3262,7 +3263,7 @@ namespace Invoice_Master
             }
             catch
             {
-                ;
+                throw;
             }
         }
 

@@ -252,7 +252,7 @@ namespace Invoice_Master
 
 			lblDue.Left = groupBoxDateFilter.Left;
 			lblDue.Top = splitContainerInvoice.Panel1.Bottom - 30;
-			lblDue.Width = splitContainerInvoice.Panel1.Width - lblPaid.Left - 3;
+			lblDue.Width = splitContainerInvoice.Panel1.Width - lblDue.Left - 3;
 			lblDue.Height = 20;
 
 			lblPaid.Left = lblDue.Left;
@@ -480,14 +480,18 @@ namespace Invoice_Master
 
 				FileStream fileOut = new FileStream(saveFDCustomerExport.FileName, FileMode.Create, FileAccess.Write, FileShare.None);
 				StreamWriter writer = new StreamWriter(fileOut);
+				try
+				{
+					writer.Write(exportData);
+					writer.Flush();
+				}
+				finally
+				{
+					Cursor.Current = Cursors.Default;
+					writer.Close();
 
-				writer.Write(exportData);
-				writer.Flush();
-				writer.Close();
-
-				fileOut.Close();
-
-				Cursor.Current = Cursors.Default;
+					fileOut.Close();
+				}
 				MessageBox.Show(Resources.StrCustomerExport, "Invoice Master", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
 		}

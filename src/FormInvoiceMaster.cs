@@ -462,6 +462,7 @@ namespace Invoice_Master
 			{
 				Program.m_DBHelper.DeleteInvoiceRecord(dlgEdit.m_InvoiceData.ID);
 			}
+			dlgEdit.Dispose();
 		}
 
 		private void ModifyInvoiceRecord(TagInvoiceItem InvoiceData)
@@ -550,6 +551,7 @@ namespace Invoice_Master
 		{
 			FormAbout dlgAbout = new FormAbout();
 			dlgAbout.ShowDialog();
+			dlgAbout.Dispose();
 		}
 		
 		private void menuItemExit_Click(object sender, System.EventArgs e)
@@ -607,6 +609,7 @@ namespace Invoice_Master
 				FormInvoiceReport dlgReport = new FormInvoiceReport();
 				dlgReport.InvoiceData = tagData;
 				dlgReport.ShowDialog();
+				dlgReport.Dispose();
 			}
 		}
 
@@ -657,6 +660,7 @@ namespace Invoice_Master
 
 				Cursor.Current = Cursors.Default;
 			}
+			dlgEditCust.Dispose();
 		}
 
 		private void ModifyCustomerRecord(TagCustomerItem CustomerData)

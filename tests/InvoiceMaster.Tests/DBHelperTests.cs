@@ -134,6 +134,7 @@ namespace InvoiceMaster.Tests
             TreeView treeView = new TreeView();
             m_DB.ListOutCategoryRecordsInTree(ref treeView);
             Assert.Equal(new[] { "Paint", "Tools (2)" }, treeView.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Same(treeView.Nodes[0].NodeFont, treeView.Nodes[1].NodeFont);
             TagTreeData leaf = (TagTreeData)treeView.Nodes[1].Nodes[0].Tag;
             Assert.Equal(1, leaf.ItemType);
             Assert.Equal("Hammer", ((TagMasterProductItem)leaf.Tag).Name);
@@ -187,7 +188,7 @@ namespace InvoiceMaster.Tests
             TagInvoiceItem invoice = AddInvoice("1", ann, DateTime.Now, 0, 0);
             TagInvoiceItem other = AddInvoice("2", ann, DateTime.Now, 0, 0);
             AddProduct(invoice.ID, "Bolt", 2.5, 4, true);
-            AddProduct(invoice.ID, "Advice", 30, 1, false);
+            AddProduct(invoice.ID, "Advice <Fast> & Free", 30, 1, false);
             AddProduct(other.ID, "Nut", 1, 1, true);
 
             double dTaxable = 0, dSubTotal = 0;
@@ -201,6 +202,7 @@ namespace InvoiceMaster.Tests
             int nAdvice = strHTML.IndexOf("Advice");
             int nBolt = strHTML.IndexOf("Bolt");
             Assert.True(nAdvice >= 0 && nBolt > nAdvice);
+            Assert.Contains("Advice &lt;Fast&gt; &amp; Free", strHTML);
             Assert.Contains((10.0).ToString("C"), strHTML);
             Assert.True(strHTML.IndexOf("#FFFFFF") < nAdvice && strHTML.IndexOf("#E5E5E5") > nAdvice);
 
@@ -211,6 +213,14 @@ namespace InvoiceMaster.Tests
             m_DB.DeleteInvoiceRecord(invoice.ID);
             m_DB.GetSubTotals4Invoice(invoice.ID, ref dTaxable, ref dSubTotal);
             Assert.Equal(0, dSubTotal);
+        }
+
+        [Fact]
+        public void ACustomerOrInvoiceThatCannotBeWrittenIsNotTakenAsSaved()
+        {
+            m_DB.m_strDBPath = "/dev/full";
+            Assert.Throws<System.IO.IOException>(() => AddCustomer("Ann", "1"));
+            Assert.Throws<System.IO.IOException>(() => m_DB.InsertInvoiceRecord(new TagInvoiceItem()));
         }
     }
 }

@@ -42,11 +42,13 @@ namespace InvoiceMaster.Tests
         [Fact]
         public void NewInvoiceAsksForACustomerFirstThenItsLinesGiveTheTotals()
         {
+            Form dlgCustomer = null, dlgInvoice = null, dlgReport = null;
             List<string> log = Run("toolSBAddInvoice", new Dictionary<string, Action<Form>>
             {
                 { "MessageBoxForm", f => f.Close() },
                 { "FormCustomerEdit", f =>
                     {
+                        dlgCustomer = f;
                         Assert.Equal("1", TestEnv.Find<TextBox>(f, "txtCustomerNumber").Text);
                         TestEnv.Find<TextBox>(f, "txtName").Text = "Ann";
                         TestEnv.Click(f, "btnSave");
@@ -61,6 +63,7 @@ namespace InvoiceMaster.Tests
             {
                 { "FormInvoiceEdit", f =>
                     {
+                        dlgInvoice = f;
                         Assert.Equal("1", TestEnv.Find<TextBox>(f, "txtInvoiceNumber").Text);
                         TestEnv.Find<ComboBox>(f, "cmbCustomerID").SelectedIndex = 0;
                         TestEnv.Find<TextBox>(f, "txtShippingCost").Text = "5";
@@ -96,6 +99,12 @@ namespace InvoiceMaster.Tests
             Assert.Equal((46.0).ToString("C"), TestEnv.Find<Label>(m_Main, "lblTotalDueValue").Text);
             Assert.Equal((46.0).ToString("C"), listViewInvoice.Items[0].SubItems[3].Text);
             Assert.Equal(2, TestEnv.Find<ListView>(m_Main, "listViewProducts").Items.Count);
+
+            Run("tSBInvReport", new Dictionary<string, Action<Form>>
+            {
+                { "FormInvoiceReport", f => { dlgReport = f; TestEnv.Click(f, "btnClose"); } },
+            });
+            Assert.True(dlgCustomer.IsDisposed && dlgInvoice.IsDisposed && dlgReport.IsDisposed);
             m_Main.Close();
         }
 
@@ -161,11 +170,13 @@ namespace InvoiceMaster.Tests
         public void AboutShowsTheVersion()
         {
             string strVersion = "";
+            Form dlgAbout = null;
             Run("tSBAbout", new Dictionary<string, Action<Form>>
             {
-                { "FormAbout", f => { strVersion = TestEnv.Find<Label>(f, "lblVersion").Text; TestEnv.Click(f, "btnOK"); } },
+                { "FormAbout", f => { dlgAbout = f; strVersion = TestEnv.Find<Label>(f, "lblVersion").Text; TestEnv.Click(f, "btnOK"); } },
             });
             Assert.Equal("Version 2.0.0.0", strVersion);
+            Assert.True(dlgAbout.IsDisposed);
             m_Main.Close();
         }
     }

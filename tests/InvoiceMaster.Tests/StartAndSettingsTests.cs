@@ -66,10 +66,12 @@ namespace InvoiceMaster.Tests
         {
             string strWorkDir = TestEnv.NewFolder();
             bool bConfirmed = false;
+            Form dlgWorkDir = null, dlgSettings = null;
             List<string> log = TestEnv.Drive(() => bConfirmed = Program.m_AppSetHelper.ShowWorkingDirectorySettingsForm(), new Dictionary<string, Action<Form>>
             {
                 { "FormWorkingDirectory", f =>
                     {
+                        dlgWorkDir = f;
                         TestEnv.Find<TextBox>(f, "txtWorkDir").Text = Path.Combine(strWorkDir, "missing");
                         TestEnv.Click(f, "btnOK");
                         TestEnv.Find<TextBox>(f, "txtWorkDir").Text = strWorkDir;
@@ -85,6 +87,7 @@ namespace InvoiceMaster.Tests
             {
                 { "FormInvoiceSettings", f =>
                     {
+                        dlgSettings = f;
                         TestEnv.Find<TextBox>(f, "txtNextInvoiceNum").Text = "12.5";
                         TestEnv.Find<TextBox>(f, "txtNextCustomerNum").Text = "40";
                         TestEnv.Click(f, "btnOK");
@@ -96,6 +99,7 @@ namespace InvoiceMaster.Tests
             Assert.Equal(new[] { "FormInvoiceSettings:Invoice Settings", "MessageBoxForm:Invalid Value" }, log);
             Assert.Equal("120", Program.m_AppSetHelper.GetSuggestedInvoiceNum());
             Assert.Equal("40", Program.m_AppSetHelper.GetSuggestedCustomerNum());
+            Assert.True(dlgWorkDir.IsDisposed && dlgSettings.IsDisposed);
         }
 
         [Fact]
